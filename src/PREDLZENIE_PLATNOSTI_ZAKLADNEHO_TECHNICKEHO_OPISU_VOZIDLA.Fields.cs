@@ -1,0 +1,286 @@
+namespace eGO.ValidationTypes.FormVersion
+{
+    namespace v209
+    {
+        public  partial class PrvaSekcia
+        {
+            private string _ZiadostOPredlzeniePlatnostiOpisuVozidla;
+        }
+
+        public  partial class sekciaZiadatel
+        {
+            private string _Ziadatel;
+            private string _ZiadatelItemName;
+        }
+
+        public  partial class SekciaCisloFO
+        {
+            private string _SupCisloFO;
+            private string _lbl_lomka1;
+            private string _OrientCisloFO;
+            private string _lbl_CisloFO;
+        }
+
+        public  partial class SekciaAdresaZiadatelaFO
+        {
+            private string _UlicaFO;
+            private string _PSCFO;
+            private string _StatFO;
+            private string _StatFOItemName;
+            private string _OkresFOp;
+            private string _OkresFOpNonCodeList;
+            private string _OkresFOpItemName;
+            private string _ObecFO;
+            private System.Collections.Generic.List<SekciaCisloFO> _SekciaCisloFO;
+            private string _ObecFOItemName;
+            private string _ObecFONonCodeList;
+            private string _KrajFOp;
+            private string _KrajFOpNonCodeList;
+            private string _KrajFOpItemName;
+        }
+
+        public  partial class SekciaTelefonFO
+        {
+            private string _TypTelefonuFO;
+            private string _TypTelefonuFOItemName;
+            private string _CisloTelFO;
+        }
+
+        public  partial class SekciaEmialWebFO
+        {
+            private string _EmailFOp;
+            private string _WebFOp;
+        }
+
+        public  partial class SekciaKontaktInformacieFO
+        {
+            private System.Collections.Generic.List<SekciaTelefonFO> _SekciaTelefonFO;
+            private System.Collections.Generic.List<SekciaEmialWebFO> _SekciaEmialWebFO;
+        }
+
+        public  partial class SekciaPriezviskoFO
+        {
+            private string _PriezviskoFO;
+        }
+
+        public  partial class SekciaTitulZaFO
+        {
+            private string _titulZaFO;
+            private string _titulZaFOItemName;
+        }
+
+        public  partial class SekciaMenoFO
+        {
+            private string _MenoFO;
+        }
+
+        public  partial class SekciaTitulPredFO
+        {
+            private string _titulPredFO;
+            private string _titulPredFOItemName;
+        }
+
+        public  partial class SekciaPomocna
+        {
+            private string _MiestoNarodeniaFO;
+            private System.Collections.Generic.List<SekciaPriezviskoFO> _SekciaPriezviskoFO;
+            private System.Collections.Generic.List<SekciaTitulZaFO> _SekciaTitulZaFO;
+            private string _MiestoNarodeniaFONonCodeList;
+            private string _MiestoNarodeniaFOItemName;
+            private string _DatumNarodeniaFO;
+            private System.Collections.Generic.List<SekciaMenoFO> _SekciaMenoFO;
+            private System.Collections.Generic.List<SekciaTitulPredFO> _SekciaTitulPredFO;
+        }
+
+        public  partial class SekciaUdajeFO
+        {
+            private System.Collections.Generic.List<SekciaPomocna> _SekciaPomocna;
+            private string _ObchodneMeno;
+            private string _ICO;
+        }
+
+        public  partial class SekciaCisloMP
+        {
+            private string _SupCisloMP;
+            private string _lbl_lomkaMP;
+            private string _OrientCisloMP;
+            private string _lbl_CisloMP;
+        }
+
+        public  partial class SekciaMiestoPodnikania
+        {
+            private string _UlicaMP;
+            private string _PSCMP;
+            private string _StatMP;
+            private string _StatMPItemName;
+            private string _OkresMP;
+            private string _OkresMPNonCodeList;
+            private string _OkresMPItemName;
+            private string _ObecMP;
+            private System.Collections.Generic.List<SekciaCisloMP> _SekciaCisloMP;
+            private string _ObecMPNonCodeList;
+            private string _ObecMPItemName;
+            private string _KrajMP;
+            private string _KrajMPNonCodeList;
+            private string _KrajMPItemName;
+        }
+
+        public  partial class SekciaZiadatelFO
+        {
+            private System.Collections.Generic.List<SekciaAdresaZiadatelaFO> _SekciaAdresaZiadatelaFO;
+            private System.Collections.Generic.List<SekciaKontaktInformacieFO> _SekciaKontaktInformacieFO;
+            private System.Collections.Generic.List<SekciaUdajeFO> _SekciaUdajeFO;
+            private System.Collections.Generic.List<SekciaMiestoPodnikania> _SekciaMiestoPodnikania;
+        }
+
+        public  partial class SekciaUdajePO
+        {
+            private string _ObchodnyNazovPO;
+            private string _ICOPO;
+        }
+
+        public  partial class SekciaMenoStatutPO
+        {
+            private string _MenoStatutPO;
+        }
+
+        public  partial class SekciaTitulPredStatutPO
+        {
+            private string _titulPredStatutPO;
+            private string _titulPredStatutPOItemName;
+        }
+
+        public  partial class SekciaPriezviskoStatutPO
+        {
+            private string _PriezviskoStatutPO;
+        }
+
+        public  partial class SekciaTitulZaStatutPO
+        {
+            private string _titulZaStatutPO;
+            private string _titulZaStatutPOItemName;
+        }
+
+        public  partial class SekciaMenoStatutaraPO
+        {
+            private System.Collections.Generic.List<SekciaMenoStatutPO> _SekciaMenoStatutPO;
+            private System.Collections.Generic.List<SekciaTitulPredStatutPO> _SekciaTitulPredStatutPO;
+            private System.Collections.Generic.List<SekciaPriezviskoStatutPO> _SekciaPriezviskoStatutPO;
+            private System.Collections.Generic.List<SekciaTitulZaStatutPO> _SekciaTitulZaStatutPO;
+        }
+
+        public  partial class SekciaCisloPO
+        {
+            private string _SupCisloPO;
+            private string _lbl_lomka1PO;
+            private string _OrientCisloPO;
+            private string _lbl_CisloPO;
+        }
+
+        public  partial class SekciaAdresaZiadatelaPO
+        {
+            private string _UlicaPO;
+            private string _PSCPO;
+            private string _StatPO;
+            private string _StatPOItemName;
+            private string _OkresPO;
+            private string _OkresPONonCodeList;
+            private string _OkresPOItemName;
+            private string _ObecPO;
+            private System.Collections.Generic.List<SekciaCisloPO> _SekciaCisloPO;
+            private string _ObecPONonCodeList;
+            private string _ObecPOItemName;
+            private string _KrajPO;
+            private string _KrajPONonCodeList;
+            private string _KrajPOItemName;
+        }
+
+        public  partial class SekciaCislo2PO
+        {
+            private string _SupCis2PO;
+            private string _lbl_lomka2PO;
+            private string _OrientacneCislo2PO;
+            private string _lbl_Cislo2PO;
+        }
+
+        public  partial class SekciaAdresaZiadatela2PO
+        {
+            private string _Ulica2PO;
+            private string _Stat2PO;
+            private string _PSC2PO;
+            private string _Stat2POItemName;
+            private string _Okres2PO;
+            private string _Okres2PONonCodeList;
+            private string _Okres2POItemName;
+            private string _Obec2PO;
+            private System.Collections.Generic.List<SekciaCislo2PO> _SekciaCislo2PO;
+            private string _Obec2PONonCodeList;
+            private string _Obec2POItemName;
+            private string _Kraj2PO;
+            private string _Kraj2PONonCodeList;
+            private string _Kraj2POItemName;
+        }
+
+        public  partial class SekciaTelefonPO
+        {
+            private string _TypTelefonuPO;
+            private string _TypTelefonuPOItemName;
+            private string _CisloTelPO;
+        }
+
+        public  partial class SekciaEmailWebPO
+        {
+            private string _EmailPO;
+            private string _WebPO;
+        }
+
+        public  partial class SekciaKontaktInformaciePO
+        {
+            private System.Collections.Generic.List<SekciaTelefonPO> _SekciaTelefonPO;
+            private System.Collections.Generic.List<SekciaEmailWebPO> _SekciaEmailWebPO;
+        }
+
+        public  partial class SekciaZiadatelPO
+        {
+            private System.Collections.Generic.List<SekciaUdajePO> _SekciaUdajePO;
+            private System.Collections.Generic.List<SekciaMenoStatutaraPO> _SekciaMenoStatutaraPO;
+            private System.Collections.Generic.List<SekciaAdresaZiadatelaPO> _SekciaAdresaZiadatelaPO;
+            private System.Collections.Generic.List<SekciaAdresaZiadatela2PO> _SekciaAdresaZiadatela2PO;
+            private System.Collections.Generic.List<SekciaKontaktInformaciePO> _SekciaKontaktInformaciePO;
+        }
+
+        public  partial class SekciaZnackaTyp
+        {
+            private string _TypVozidla;
+            private string _ZnackaVozidla;
+            private string _KategoriaVozidla;
+            private string _KategoriaVozidlaItemName;
+            private string _ZnackaVozidlaNonCodeList;
+            private string _ZnackaVozidlaItemName;
+            private string _ObchodnyNazovVozidla;
+            private string _DruhVozidla;
+            private string _DruhVozidlaItemName;
+        }
+
+        public  partial class SekciaUdajeVozidlo
+        {
+            private System.Collections.Generic.List<SekciaZnackaTyp> _SekciaZnackaTyp;
+        }
+
+        public  partial class SekciaUdajeOZakladnomTechnickomOpiseVozidla
+        {
+            private string _CisloZakladnehoOpisuVozidla;
+            private string _DatumVydaniaZakladnehoTechnickeho;
+        }
+
+        public  partial class PREDLZENIE_PLATNOSTI_ZAKLADNEHO_TECHNICKEHO_OPISU_VOZIDLA
+        {
+            private System.Collections.Generic.List<PrvaSekcia> _PrvaSekcia;
+            private System.Collections.Generic.List<sekciaZiadatel> _sekciaZiadatel;
+            private System.Collections.Generic.List<SekciaZiadatelFO> _SekciaZiadatelFO;
+            private System.Collections.Generic.List<SekciaZiadatelPO> _SekciaZiadatelPO;
+            private System.Collections.Generic.List<SekciaUdajeVozidlo> _SekciaUdajeVozidlo;
+            private System.Collections.Generic.List<SekciaUdajeOZakladnomTechnickomOpiseVozidla> _SekciaUdajeOZakladnomTechnickomOpiseVozidla;
+        }
+    }
+}
